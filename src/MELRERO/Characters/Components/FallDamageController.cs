@@ -12,7 +12,7 @@ namespace MELRERO.Characters.Components {
             /// </summary>
             [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 899956, XrefRangeEnd = 899976, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe FallDamageController(global::MELRERO.Characters.Domain.IGroundedPredicates groundedPredicate, global::MELRERO.Geometry.Domain.IMovingPosition nowPosition, global::MELRERO.Combat.ApplicationBusinessRules.UseCase.IHpDamagedUseCase hpDamagedUseCase) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<FallDamageController>.NativeClassPtr))
+            public unsafe FallDamageController(global::ST.Characters.Domain.IGroundedPredicates groundedPredicate, global::ST.Geometry.Domain.IMovingPosition nowPosition, global::MELRERO.Combat.ApplicationBusinessRules.UseCase.IHpDamagedUseCase hpDamagedUseCase) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<FallDamageController>.NativeClassPtr))
             {
                 System.IntPtr exception = default;
                 var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
@@ -151,13 +151,13 @@ namespace MELRERO.Characters.Components {
         /// This is the same object passed as the first constructor argument, unless it is
         /// overwritten through this setter.
         /// </summary>
-        public unsafe global::MELRERO.Characters.Domain.IGroundedPredicates _groundedPredicate {
+        public unsafe global::ST.Characters.Domain.IGroundedPredicates _groundedPredicate {
             get {
                 var __pointer = (byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__groundedPredicate);
                 var __ptr = *(System.IntPtr *) (IntPtr) __pointer;
                 // A zero native reference comes back as null rather than as a wrapper around a
                 // zero pointer. Callers must null-check before use.
-                return __ptr == System.IntPtr.Zero ? null : new global::MELRERO.Characters.Domain.IGroundedPredicates(__ptr);
+                return __ptr == System.IntPtr.Zero ? null : new global::ST.Characters.Domain.IGroundedPredicates(__ptr);
             }
             set {
                 var __pointer = (byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__groundedPredicate);
@@ -172,11 +172,11 @@ namespace MELRERO.Characters.Components {
         /// This is the same object passed as the second constructor argument, unless it is
         /// overwritten through this setter.
         /// </summary>
-        public unsafe global::MELRERO.Geometry.Domain.IMovingPosition _nowPosition {
+        public unsafe global::ST.Geometry.Domain.IMovingPosition _nowPosition {
             get {
                 var __pointer = (byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nowPosition);
                 var __ptr = *(System.IntPtr *) (IntPtr) __pointer;
-                return __ptr == System.IntPtr.Zero ? null : new global::MELRERO.Geometry.Domain.IMovingPosition(__ptr);
+                return __ptr == System.IntPtr.Zero ? null : new global::ST.Geometry.Domain.IMovingPosition(__ptr);
             }
             set {
                 var __pointer = (byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nowPosition);

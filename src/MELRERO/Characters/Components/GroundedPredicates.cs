@@ -1,5 +1,5 @@
 using System;
-using MELRERO.Characters.FrameworksAndDrivers;
+using ST.Characters.FrameworksAndDrivers;
 
 namespace MELRERO.Characters.Components {
     /// <summary>
@@ -8,7 +8,7 @@ namespace MELRERO.Characters.Components {
     public class GroundedPredicates: Il2CppSystem.Object {
             [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(152)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 37580, RefRangeEnd = 37732, XrefRangeStart = 37580, XrefRangeEnd = 37732, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe GroundedPredicates(global::MELRERO.Characters.FrameworksAndDrivers.PlayerMovableAdapter movableAdapter) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<GroundedPredicates>.NativeClassPtr))
+            public unsafe GroundedPredicates(global::ST.Characters.FrameworksAndDrivers.PlayerMovableAdapter movableAdapter) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<GroundedPredicates>.NativeClassPtr))
             {
                 System.IntPtr exception = default;
                 var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
@@ -57,13 +57,13 @@ namespace MELRERO.Characters.Components {
         {}
 
         private static readonly System.IntPtr NativeFieldInfoPtr__movableAdapter;
-        public unsafe global::MELRERO.Characters.FrameworksAndDrivers.PlayerMovableAdapter _movableAdapter {
+        public unsafe global::ST.Characters.FrameworksAndDrivers.PlayerMovableAdapter _movableAdapter {
             get {
                 // The offset is looked up on each access, in both the getter and the setter.
                 var __pointer = (byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__movableAdapter);
                 var __ptr = *(System.IntPtr *) (IntPtr) __pointer;
                 // A zero native reference yields null, not an empty wrapper.
-                return __ptr == System.IntPtr.Zero ? null : new global::MELRERO.Characters.FrameworksAndDrivers.PlayerMovableAdapter(__ptr);
+                return __ptr == System.IntPtr.Zero ? null : new global::ST.Characters.FrameworksAndDrivers.PlayerMovableAdapter(__ptr);
             }
             set {
                 var __pointer = (byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__movableAdapter);

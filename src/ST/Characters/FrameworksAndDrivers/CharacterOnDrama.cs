@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using ST.Combat.ApplicationBusinessRules;
 using ST.Combat.ApplicationBusinessRules.EffectSystems;
