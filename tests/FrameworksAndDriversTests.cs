@@ -43,9 +43,9 @@ public unsafe class FrameworksAndDriversTests
 		Assert.True(*Host.At<bool>(rootGameObject.Pointer, "active"));
 		drama.Hide();
 		Assert.False(*Host.At<bool>(rootGameObject.Pointer, "active"));
-		*Host.At<Vector3>(movingPosition.Pointer, "value") = new Vector3(3, 4, 5);
-		*Host.At<Vector3>(direction.Pointer, "value") = new Vector3(1, 0, 0);
-		*Host.At<Vector3>(faceDirection.Pointer, "value") = new Vector3(0, 0, 1);
+		drama.Position = new Vector3(3, 4, 5);
+		drama.Direction = new Vector3(1, 0, 0);
+		drama.FaceDirection = new Vector3(0, 0, 1);
 		Assert.Equal(new[] { new Vector3(3, 4, 5), new Vector3(1, 0, 0), new Vector3(0, 0, 1) }, new[] { drama.Position, drama.Direction, drama.FaceDirection });
 	}
 
@@ -101,6 +101,7 @@ public unsafe class FrameworksAndDriversTests
 	public void InputMoveInteractorGivesSpeedOnlyWhileEnabled()
 	{
 		Host.Constructor<InputMoveInteractor>(100663333, "_rotator", "_movingStateSetter", "_inputAction");
+		Host.Body<InputMoveInteractor>(100663334, (self, args) => { *Host.At<float>(self, "_speed") = *(float*)args[0]; *Host.At<bool>(self, "_isActive") = true; return IntPtr.Zero; });
 		Host.Body<InputMoveInteractor>(100663335, (self, args) => { *Host.At<bool>(self, "_isActive") = false; return IntPtr.Zero; });
 		// Natively, the speed is the input on the ground plane times _speed, while active.
 		Host.Body<InputMoveInteractor>(100663336, (self, args) =>
@@ -112,12 +113,33 @@ public unsafe class FrameworksAndDriversTests
 		var inputAction = Host.New<InputAction>();
 		*Host.At<Vector3>(inputAction.Pointer, "value") = new Vector3(1, 0.5f, 0);
 		var interactor = new InputMoveInteractor(Host.New<ICameraRotation>(), Host.New<IMovingStateSetter>(), inputAction);
-		interactor._speed = 2;
-		interactor._isActive = true;
 
+		interactor.Enable(2);
 		Assert.Equal(new Vector3(2, 0, 1), interactor.GetSpeed());
 		interactor.Disable();
 		Assert.Equal(new Vector3(0, 0, 0), interactor.GetSpeed());
+	}
+
+	[Fact]
+	public void LoopStackGivesBackTheLastPushedFirst()
+	{
+		NativeLoopStack<Vector3>.Install();
+		NativeLoopStack<Transform>.Install();
+		Vector3 first = new Vector3(1, 0, 0), second = new Vector3(0, 1, 0), third = new Vector3(0, 0, 1);
+		var stack = new LoopStack<Vector3>(3);
+		var transform = Host.New<Transform>();
+		var transforms = new LoopStack<Transform>(3);
+
+		stack.Push(first);
+		stack.Push(second);
+		stack.Push(third);
+		transforms.Push(transform);
+
+		Assert.Equal(3, stack._max);
+		Assert.Equal(new[] { first, second, third }, new[] { stack._values[0], stack._values[1], stack._values[2] });
+		Assert.Equal(third, stack.Peek());
+		Assert.Equal(new[] { third, second, first }, new[] { stack.Pop(), stack.Pop(), stack.Pop() });
+		Assert.Equal(transform.Pointer, transforms.Pop().Pointer);
 	}
 
 	[Fact]
@@ -126,14 +148,24 @@ public unsafe class FrameworksAndDriversTests
 		Host.Body<PlayerMovableAdapter>(100663348, (self, args) => IntPtr.Zero);
 		// Natively, the velocity is the flash movement while the adapter is active.
 		Host.Body<PlayerMovableAdapter>(100663343, (self, args) => StandInRuntime.Box(*Host.At<bool>(self, "_isActive") ? *Host.At<Vector3>(self, "_flashMovement") : default));
+		Host.Body<PlayerMovableAdapter>(100663344, (self, args) =>
+		{
+			Vector3 direction = *(Vector3*)args[0];
+			var speed = *(float*)args[1];
+			*Host.At<Vector3>(self, "_flashMovement") = new Vector3(direction.x * speed, direction.y * speed, direction.z * speed);
+			return IntPtr.Zero;
+		});
+		Host.Body<PlayerMovableAdapter>(100663345, (self, args) => { *Host.At<Vector3>(self, "_flashMovement") = *(Vector3*)args[0]; return IntPtr.Zero; });
 		Host.Body<PlayerMovableAdapter>(100663346, (self, args) => { *Host.At<bool>(self, "_isActive") = true; return IntPtr.Zero; });
 		Host.Body<PlayerMovableAdapter>(100663347, (self, args) => { *Host.At<bool>(self, "_isActive") = false; return IntPtr.Zero; });
 		var adapter = new PlayerMovableAdapter();
-		adapter._flashMovement = new Vector3(1, 0, 2);
 
 		adapter.Start();
 		Assert.True(adapter._isActive);
-		Assert.Equal(new Vector3(1, 0, 2), adapter.CalculateMovementVelocity());
+		adapter.Move(new Vector3(1, 0, 2), 3);
+		Assert.Equal(new Vector3(3, 0, 6), adapter.CalculateMovementVelocity());
+		adapter.Move(new Vector3(0, 0, -1));
+		Assert.Equal(new Vector3(0, 0, -1), adapter._flashMovement);
 		adapter.Stop();
 		Assert.False(adapter._isActive);
 		Assert.Equal(new Vector3(0, 0, 0), adapter.CalculateMovementVelocity());

@@ -58,6 +58,16 @@ public class CharacterPositionSetter : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe virtual void SetPosition(Vector3 position)
+	{
+		nint exc = default(nint);
+		// The Vector3 is passed as a pointer to the value.
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&position);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPosition_Public_Virtual_Final_New_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static CharacterPositionSetter()
 	{
 		Il2CppClassPointerStore<CharacterPositionSetter>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Characters.FrameworksAndDrivers.dll", "ST.Characters.Components", "CharacterPositionSetter");

@@ -103,6 +103,17 @@ public class ColliderCharacterRegion : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe virtual Vector3 GetClosestPosition(Vector3 position)
+	{
+		nint exc = default(nint);
+		// The Vector3 is passed as a pointer to the value, and the result comes back boxed.
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&position);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClosestPosition_Public_Virtual_Final_New_Vector3_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(num);
+	}
+
 	static ColliderCharacterRegion()
 	{
 		Il2CppClassPointerStore<ColliderCharacterRegion>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Characters.FrameworksAndDrivers.dll", "ST.Characters.Components", "ColliderCharacterRegion");

@@ -345,6 +345,19 @@ public class CharacterOnDrama : Il2CppSystem.Object
 
             return result;
         }
+
+        set
+        {
+            var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exception = default;
+
+            // The Vector3 is passed as a pointer to the value.
+            var args = stackalloc void*[1];
+            args[0] = &value;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Position_Public_Virtual_Final_New_set_Void_Vector3_0,
+                obj, args, ref exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 
     public virtual unsafe Vector3 Direction
@@ -367,6 +380,19 @@ public class CharacterOnDrama : Il2CppSystem.Object
 
             return result;
         }
+
+        set
+        {
+            var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exception = default;
+
+            // The Vector3 is passed as a pointer to the value.
+            var args = stackalloc void*[1];
+            args[0] = &value;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Direction_Public_Virtual_Final_New_set_Void_Vector3_0,
+                obj, args, ref exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 
     public virtual unsafe Vector3 FaceDirection
@@ -388,6 +414,19 @@ public class CharacterOnDrama : Il2CppSystem.Object
                     .il2cpp_object_unbox(intPtr));
 
             return result;
+        }
+
+        set
+        {
+            var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exception = default;
+
+            // The Vector3 is passed as a pointer to the value.
+            var args = stackalloc void*[1];
+            args[0] = &value;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FaceDirection_Public_Virtual_Final_New_set_Void_Vector3_0,
+                obj, args, ref exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -430,8 +469,6 @@ public class CharacterOnDrama : Il2CppSystem.Object
             IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterOnDrama>.NativeClassPtr, 100663315);
         NativeMethodInfoPtr_get_Position_Public_Virtual_Final_New_get_Vector3_0 =
             IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterOnDrama>.NativeClassPtr, 100663316);
-        // Setter handles for Position, Direction and FaceDirection are resolved here even though
-        // these properties expose only getters.
         NativeMethodInfoPtr_set_Position_Public_Virtual_Final_New_set_Void_Vector3_0 =
             IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterOnDrama>.NativeClassPtr, 100663317);
         NativeMethodInfoPtr_get_Direction_Public_Virtual_Final_New_get_Vector3_0 =

@@ -40,6 +40,17 @@ public class InputMoveInteractor : Il2CppSystem.Object
 
 	
 	
+	public unsafe void Enable(float speed)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		// The speed is passed as a pointer to the value.
+		void** ptr = stackalloc void*[1];
+		*ptr = &speed;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMoveInteractor.NativeMethodInfoPtr_Enable_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	/// <summary>
 	/// Forwards to the native Disable. Whatever state it changes, such as _isActive, changes on the
 	/// native object.

@@ -37,6 +37,15 @@ namespace ST.Characters.FrameworksAndDrivers
         {
         }
 
+        public LoopStack(int size) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LoopStack<T>>.NativeClassPtr))
+        {
+            var __exception = default(System.IntPtr);
+            var __params = stackalloc System.IntPtr[1];
+            __params[0] = (System.IntPtr) (&size);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        }
+
         public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T> _values
         {
             get
@@ -101,6 +110,16 @@ namespace ST.Characters.FrameworksAndDrivers
             {
                 *((int*) (void*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__max))) = value;
             }
+        }
+
+        public void Push(T value)
+        {
+            var __exception = default(System.IntPtr);
+            var __params = stackalloc System.IntPtr[1];
+            // A reference T is passed as its object pointer, a value T as a pointer to the value.
+            __params[0] = typeof(T).IsValueType ? (System.IntPtr) System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Push_Public_Void_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(2), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 900191, RefRangeEnd = 900193, XrefRangeStart = 900179, XrefRangeEnd = 900191, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

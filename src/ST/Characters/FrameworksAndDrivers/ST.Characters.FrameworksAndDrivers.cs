@@ -115,6 +115,28 @@ public class PlayerMovableAdapter : CMF.AdvancedWalkerController
 		return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
+	public unsafe virtual void Move(Vector3 direction, float speed)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		// Value arguments are passed as pointers to the values.
+		void** ptr = stackalloc void*[2];
+		*ptr = &direction;
+		ptr[1] = &speed;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Move_Public_Virtual_Final_New_Void_Vector3_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe virtual void Move(Vector3 direction)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = stackalloc void*[1];
+		*ptr = &direction;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Move_Public_Virtual_Final_New_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 900215, XrefRangeEnd = 900217, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual void Start()

@@ -53,5 +53,15 @@ namespace ST.Characters.FrameworksAndDrivers
             // object has already been allocated.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
+
+        public virtual void Warp(Vector3 position)
+        {
+            var __exception = default(System.IntPtr);
+            var __params = stackalloc System.IntPtr[1];
+            // A value argument is passed as a pointer to the value.
+            __params[0] = (System.IntPtr) (&position);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Warp_Public_Virtual_Final_New_Void_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        }
     }
 }
