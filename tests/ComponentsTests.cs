@@ -21,6 +21,7 @@ public unsafe class ComponentsTests
 			var exception = IntPtr.Zero;
 			var setPosition = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterPositionSetter>.NativeClassPtr, 100663299);
 			IL2CPP.il2cpp_runtime_invoke(setPosition, *Host.At<IntPtr>(self, "_characterPositionSetter"), args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IntPtr.Zero;
 		});
 	}
