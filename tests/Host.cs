@@ -84,5 +84,9 @@ internal static unsafe class NativeLoopStack<T>
 		return typeof(T).IsValueType ? StandInRuntime.Box(Unsafe.Read<T>((void*)element)) : *(IntPtr*)element;
 	}
 
-	private static int Slide(IntPtr self, int index, int by) => (index + by + *Host.At<int>(self, "_max") + 1) % (*Host.At<int>(self, "_max") + 1);
+	private static int Slide(IntPtr self, int index, int by)
+	{
+		var length = *Host.At<int>(self, "_max") + 1;
+		return (index + by + length) % length;
+	}
 }
