@@ -41,7 +41,11 @@ public static unsafe class IL2CPP
 
 	public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
-	public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) => obj?.Pointer ?? throw new NullReferenceException();
+	public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
+	{
+		IntPtr pointer = Il2CppObjectBaseToPtr(obj);
+		return pointer != IntPtr.Zero ? pointer : throw new NullReferenceException();
+	}
 
 	/// <summary>
 	/// A value T is read from the pointer (unboxed first when it would be boxed); a reference T is
