@@ -33,12 +33,14 @@ public unsafe class Type : Object
 	{
 	}
 
-	public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__impl)) };
+	public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = *Impl };
+
+	private IntPtr* Impl => (IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__impl));
 
 	public static Type internal_from_handle(IntPtr handle)
 	{
 		var type = new Type(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Type>.NativeClassPtr));
-		*(IntPtr*)(type.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__impl)) = handle;
+		*type.Impl = handle;
 		return type;
 	}
 
