@@ -59,7 +59,7 @@ public static unsafe class StandInRuntime
 	/// <summary>The address of a field of a native object, found by the object's class and the field's name.</summary>
 	public static IntPtr FieldAddress(IntPtr obj, string name)
 	{
-		return obj + (int)*(uint*)Field(*(IntPtr*)obj, name);
+		return obj + (int)IL2CPP.il2cpp_field_get_offset(Field(*(IntPtr*)obj, name));
 	}
 
 	private static int ElementSize<T>() => typeof(T).IsValueType ? Unsafe.SizeOf<T>() : IntPtr.Size;
