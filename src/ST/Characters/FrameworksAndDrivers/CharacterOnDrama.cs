@@ -264,25 +264,19 @@ public class CharacterOnDrama : Il2CppSystem.Object
         // Seven pointer-sized slots, one per constructor argument, in the exact order the native
         // constructor declares them; il2cpp_runtime_invoke reads them as an array of argument
         // pointers.
-        nint* num = stackalloc nint[7];
-        *num = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)direction)?.Pointer ?? nint.Zero;
-        *(nint*)((byte*)num + checked(unchecked((ulong)sizeof(nint)) * 1uL)) =
-            ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)faceDirection)?.Pointer ?? nint.Zero;
-        *(nint*)((byte*)num + checked(unchecked((ulong)sizeof(nint)) * 2uL)) =
-            ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)movingPosition)?.Pointer ?? nint.Zero;
-        *(nint*)((byte*)num + checked(unchecked((ulong)sizeof(nint)) * 3uL)) =
-            ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)characterPositionSetter)?.Pointer ?? nint.Zero;
-        *(nint*)((byte*)num + checked(unchecked((ulong)sizeof(nint)) * 4uL)) =
-            ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)combatAIState)?.Pointer ?? nint.Zero;
-        *(nint*)((byte*)num + checked(unchecked((ulong)sizeof(nint)) * 5uL)) =
-            ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)combatEffectDeleter)?.Pointer ?? nint.Zero;
-        *(nint*)((byte*)num + checked(unchecked((ulong)sizeof(nint)) * 6uL)) =
-            ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)rootGameObject)?.Pointer ?? nint.Zero;
+        nint* args = stackalloc nint[7];
+        args[0] = direction?.Pointer ?? nint.Zero;
+        args[1] = faceDirection?.Pointer ?? nint.Zero;
+        args[2] = movingPosition?.Pointer ?? nint.Zero;
+        args[3] = characterPositionSetter?.Pointer ?? nint.Zero;
+        args[4] = combatAIState?.Pointer ?? nint.Zero;
+        args[5] = combatEffectDeleter?.Pointer ?? nint.Zero;
+        args[6] = rootGameObject?.Pointer ?? nint.Zero;
         // Reference-type arguments are passed as raw object pointers, and a null argument is
         // passed as a zero pointer, so the native constructor receives null rather than failing
         // here.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IWorldDirection_IWorldDirection_IMovingPosition_ICharacterPositionSetter_ICombatAIState_ICombatEffectDeleter_GameObject_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IWorldDirection_IWorldDirection_IMovingPosition_ICharacterPositionSetter_ICombatAIState_ICombatEffectDeleter_GameObject_0,
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
         // A managed exception thrown inside the native constructor is captured in exception and
         // rethrown here; without this call a failed constructor would return silently.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

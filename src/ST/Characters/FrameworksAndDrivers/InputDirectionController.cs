@@ -32,11 +32,11 @@ public class InputDirectionController : Il2CppSystem.Object
 		// The native invoke takes one pointer per argument, in declared order: input action,
 		// rotator, world direction. Reordering these slots passes the wrong object into each
 		// parameter.
-		void** obj = stackalloc void*[3];
-		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(inputAction);
-		*(IntPtr*)((nuint)obj + checked((nuint)1u * (nuint)sizeof(IntPtr))) = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(rotator);
-		*(IntPtr*)((nuint)obj + checked((nuint)2u * (nuint)sizeof(IntPtr))) = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(worldDirection);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDirectionController.NativeMethodInfoPtr__ctor_Public_Void_InputAction_ICameraRotation_IWorldDirection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+		void** ptr = stackalloc void*[3];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(inputAction);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(rotator);
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(worldDirection);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDirectionController.NativeMethodInfoPtr__ctor_Public_Void_InputAction_ICameraRotation_IWorldDirection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		// A native exception comes back through intPtr rather than unwinding, so this check is
 		// what turns it into a managed throw. Without it a failed constructor would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -28,11 +28,11 @@ public class InputMoveInteractor : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Argument order differs from InputDirectionController: rotator, moving-state setter, then
 		// input action. Each slot must match the native signature.
-		void** obj = stackalloc void*[3];
-		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(rotator);
-		*(IntPtr*)((nuint)obj + checked((nuint)1u * (nuint)sizeof(IntPtr))) = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(movingStateSetter);
-		*(IntPtr*)((nuint)obj + checked((nuint)2u * (nuint)sizeof(IntPtr))) = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(inputAction);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMoveInteractor.NativeMethodInfoPtr__ctor_Public_Void_ICameraRotation_IMovingStateSetter_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+		void** ptr = stackalloc void*[3];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(rotator);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(movingStateSetter);
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(inputAction);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMoveInteractor.NativeMethodInfoPtr__ctor_Public_Void_ICameraRotation_IMovingStateSetter_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		// Surfaces a native constructor failure as a managed exception. Without it the failure
 		// would be dropped.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
