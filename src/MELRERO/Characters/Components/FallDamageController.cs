@@ -25,7 +25,7 @@ namespace MELRERO.Characters.Components {
                 __args[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)hpDamagedUseCase);
                 // A native exception is not thrown here. It is written into the exception
                 // out-pointer, and the next line turns it into a managed exception.
-                var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IGroundedPredicates_IMovingPosition_IHpDamagedUseCase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, ref exception);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IGroundedPredicates_IMovingPosition_IHpDamagedUseCase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, ref exception);
                 // This must come right after the invoke. Without it, a failed native constructor
                 // would leave a half-built object with no error raised.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -37,7 +37,7 @@ namespace MELRERO.Characters.Components {
             {
                 System.IntPtr exception = default;
                 var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Zenject_ITickable_Tick_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, ref exception);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Zenject_ITickable_Tick_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, ref exception);
                 // Any exception raised inside the native tick surfaces here on the managed side,
                 // once per failing frame.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -53,7 +53,7 @@ namespace MELRERO.Characters.Components {
             {
                 System.IntPtr exception = default;
                 var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, ref exception);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, ref exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         
@@ -66,7 +66,7 @@ namespace MELRERO.Characters.Components {
             {
                 System.IntPtr exception = default;
                 var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, ref exception);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, ref exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
     

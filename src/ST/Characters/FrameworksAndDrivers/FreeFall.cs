@@ -22,7 +22,7 @@ namespace ST.Characters.FrameworksAndDrivers
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(nowPosition);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(groundedPredicate);
 			ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(timeCounter);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FreeFall.NativeMethodInfoPtr__ctor_Public_Void_IMovingPosition_IGroundedPredicates_TimeCounter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(FreeFall.NativeMethodInfoPtr__ctor_Public_Void_IMovingPosition_IGroundedPredicates_TimeCounter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			// A native exception is reported through the out pointer and rethrown here as a
 			// managed exception, so failures are not silently swallowed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -35,8 +35,7 @@ namespace ST.Characters.FrameworksAndDrivers
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			// Tick takes no arguments, so a null argument array is passed.
-			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FreeFall.NativeMethodInfoPtr_Tick_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(FreeFall.NativeMethodInfoPtr_Tick_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -47,8 +46,7 @@ namespace ST.Characters.FrameworksAndDrivers
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FreeFall.NativeMethodInfoPtr_GetLastGroundedPosition_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FreeFall.NativeMethodInfoPtr_GetLastGroundedPosition_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns the Vector3 boxed, so it is unboxed and copied out by value;
 			// the returned struct does not alias native memory.

@@ -36,7 +36,7 @@ public class InputDirectionController : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(inputAction);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(rotator);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(worldDirection);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDirectionController.NativeMethodInfoPtr__ctor_Public_Void_InputAction_ICameraRotation_IWorldDirection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InputDirectionController.NativeMethodInfoPtr__ctor_Public_Void_InputAction_ICameraRotation_IWorldDirection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		// A native exception comes back through intPtr rather than unwinding, so this check is
 		// what turns it into a managed throw. Without it a failed constructor would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -53,8 +53,7 @@ public class InputDirectionController : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// Update takes no arguments, so a null argument array is passed.
-		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDirectionController.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InputDirectionController.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -32,7 +32,7 @@ public class InputMoveInteractor : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(rotator);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(movingStateSetter);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(inputAction);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMoveInteractor.NativeMethodInfoPtr__ctor_Public_Void_ICameraRotation_IMovingStateSetter_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InputMoveInteractor.NativeMethodInfoPtr__ctor_Public_Void_ICameraRotation_IMovingStateSetter_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		// Surfaces a native constructor failure as a managed exception. Without it the failure
 		// would be dropped.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -47,7 +47,7 @@ public class InputMoveInteractor : Il2CppSystem.Object
 		// The speed is passed as a pointer to the value.
 		void** ptr = stackalloc void*[1];
 		*ptr = &speed;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMoveInteractor.NativeMethodInfoPtr_Enable_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InputMoveInteractor.NativeMethodInfoPtr_Enable_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -61,9 +61,8 @@ public class InputMoveInteractor : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void** ptr = null;
 		// No arguments are passed, so the argument array is null.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMoveInteractor.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InputMoveInteractor.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		// Must run before any result is used, because a failed call leaves the return pointer
 		// unusable.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -77,10 +76,9 @@ public class InputMoveInteractor : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void** ptr = null;
 		// For a value-type return the runtime hands back a boxed Vector3, which is why the result
 		// is unboxed below rather than used as a pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMoveInteractor.NativeMethodInfoPtr_GetSpeed_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMoveInteractor.NativeMethodInfoPtr_GetSpeed_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the three floats out of the box, so the caller gets its own Vector3 and not a
 		// view into native memory.

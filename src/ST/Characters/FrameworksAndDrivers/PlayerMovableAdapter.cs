@@ -106,10 +106,9 @@ public class PlayerMovableAdapter : CMF.AdvancedWalkerController
 		// Throws before invoking if this wrapper has no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		Vector3* ptr = null;
 		// The method is looked up on the object's runtime class, so a native override runs instead
 		// of this class's body. There are no arguments, so the argument array is null.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CalculateMovementVelocity_Protected_Virtual_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CalculateMovementVelocity_Protected_Virtual_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The runtime returns the Vector3 boxed, so it is unboxed and copied out by value.
 		return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);

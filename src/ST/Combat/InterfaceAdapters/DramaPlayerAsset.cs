@@ -19,10 +19,9 @@ public class DramaPlayerAsset : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DramaPlayerAsset>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr* intPtr2 = null;
 		// No arguments are passed; a native exception is written to intPtr and rethrown on the
 		// next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
