@@ -17,7 +17,7 @@ public class CharacterOnDrama : Il2CppSystem.Object
             // The field address is the object's base pointer plus the field's offset, which is
             // looked up from the handle resolved in the static constructor, so a layout change in
             // the native class is picked up without editing this code.
-            var obj = (nint*)((byte*)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__direction));
+            var obj = (nint*)((byte*)Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__direction));
             var val = (*obj);
             IWorldDirection result;
 
@@ -25,7 +25,7 @@ public class CharacterOnDrama : Il2CppSystem.Object
             // over address zero, so null is returned instead.
             if (val == 0)
             {
-                result = (IWorldDirection)null;
+                result = null;
             }
             else
             {
@@ -37,14 +37,14 @@ public class CharacterOnDrama : Il2CppSystem.Object
 
         set
         {
-            var pointer = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
+            var pointer = Pointer;
             // Reference fields must be written through the GC write barrier so the native
             // collector sees the new reference; a plain pointer store could let the referenced
             // object be collected or moved unnoticed.
-            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)pointer,
-                (IntPtr)((byte*)(void*)pointer +
-                (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__direction)),
-                ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)?.Pointer ?? nint.Zero);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer,
+                (IntPtr)((byte*)pointer +
+                (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__direction)),
+                value?.Pointer ?? nint.Zero);
         }
     }
 
@@ -55,14 +55,14 @@ public class CharacterOnDrama : Il2CppSystem.Object
     {
         get
         {
-            var obj = (nint*)((byte*)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer +
-                       (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__faceDirection));
+            var obj = (nint*)((byte*)Pointer +
+                       (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__faceDirection));
             var val = (*obj);
 
             IWorldDirection result;
             if (val == 0)
             {
-                result = (IWorldDirection)null;
+                result = null;
             }
             else
             {
@@ -74,11 +74,11 @@ public class CharacterOnDrama : Il2CppSystem.Object
 
         set
         {
-            var pointer = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)pointer,
-                (IntPtr)((byte*)(void*)pointer +
-                         (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__faceDirection)),
-                ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)?.Pointer ?? nint.Zero);
+            var pointer = Pointer;
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer,
+                (IntPtr)((byte*)pointer +
+                         (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__faceDirection)),
+                value?.Pointer ?? nint.Zero);
         }
     }
 
@@ -89,14 +89,14 @@ public class CharacterOnDrama : Il2CppSystem.Object
     {
         get
         {
-            var obj = (nint*)((byte*)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer +
-                       (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__movingPosition));
+            var obj = (nint*)((byte*)Pointer +
+                       (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__movingPosition));
             var val = (*obj);
             IMovingPosition result;
 
             if (val == 0)
             {
-                result = (IMovingPosition)null;
+                result = null;
             }
             else
             {
@@ -108,11 +108,11 @@ public class CharacterOnDrama : Il2CppSystem.Object
 
         set
         {
-            var pointer = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)pointer,
-                (IntPtr)((byte*)(void*)pointer +
-                         (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__movingPosition)),
-                ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)?.Pointer ?? nint.Zero);
+            var pointer = Pointer;
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer,
+                (IntPtr)((byte*)pointer +
+                         (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__movingPosition)),
+                value?.Pointer ?? nint.Zero);
         }
     }
 
@@ -123,14 +123,14 @@ public class CharacterOnDrama : Il2CppSystem.Object
     {
         get
         {
-            var obj = (nint*)((byte*)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer +
-                       (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__characterPositionSetter));
+            var obj = (nint*)((byte*)Pointer +
+                       (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__characterPositionSetter));
             var val = (*obj);
 
             ICharacterPositionSetter result;
             if (val == 0)
             {
-                result = (ICharacterPositionSetter)null;
+                result = null;
             }
             else
             {
@@ -142,11 +142,11 @@ public class CharacterOnDrama : Il2CppSystem.Object
 
         set
         {
-            var pointer = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)pointer,
-                (IntPtr)((byte*)(void*)pointer +
-                         (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__characterPositionSetter)),
-                ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)?.Pointer ?? nint.Zero);
+            var pointer = Pointer;
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer,
+                (IntPtr)((byte*)pointer +
+                         (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__characterPositionSetter)),
+                value?.Pointer ?? nint.Zero);
         }
     }
 
@@ -157,14 +157,14 @@ public class CharacterOnDrama : Il2CppSystem.Object
     {
         get
         {
-            var obj = (nint*)((byte*)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer +
-                       (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__combatAIState));
+            var obj = (nint*)((byte*)Pointer +
+                       (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__combatAIState));
             var val = (*obj);
             ICombatAIState result;
 
             if (val == 0)
             {
-                result = (ICombatAIState)null;
+                result = null;
             }
             else
             {
@@ -176,11 +176,11 @@ public class CharacterOnDrama : Il2CppSystem.Object
 
         set
         {
-            var pointer = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)pointer,
-                (IntPtr)((byte*)(void*)pointer +
-                (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__combatAIState)),
-                ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)?.Pointer ?? nint.Zero);
+            var pointer = Pointer;
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer,
+                (IntPtr)((byte*)pointer +
+                (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__combatAIState)),
+                value?.Pointer ?? nint.Zero);
         }
     }
 
@@ -191,14 +191,14 @@ public class CharacterOnDrama : Il2CppSystem.Object
     {
         get
         {
-            var obj = (nint*)((byte*)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer +
-                       (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__combatEffectDeleter));
+            var obj = (nint*)((byte*)Pointer +
+                       (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__combatEffectDeleter));
             var val = (*obj);
 
             ICombatEffectDeleter result;
             if (val == 0)
             {
-                result = (ICombatEffectDeleter)null;
+                result = null;
             }
             else
             {
@@ -210,8 +210,8 @@ public class CharacterOnDrama : Il2CppSystem.Object
 
         set
         {
-            var pointer = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__combatEffectDeleter)), ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)?.Pointer ?? nint.Zero);
+            var pointer = Pointer;
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__combatEffectDeleter)), value?.Pointer ?? nint.Zero);
         }
     }
 
@@ -223,14 +223,14 @@ public class CharacterOnDrama : Il2CppSystem.Object
     {
         get
         {
-            var obj = (nint*)((byte*)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer +
-                       (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__rootGameObject));
+            var obj = (nint*)((byte*)Pointer +
+                       (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rootGameObject));
             var val = (*obj);
             GameObject result;
 
             if (val == 0)
             {
-                result = (GameObject)null;
+                result = null;
             }
             else
             {
@@ -242,11 +242,11 @@ public class CharacterOnDrama : Il2CppSystem.Object
 
         set
         {
-            var pointer = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)pointer,
-                (IntPtr)((byte*)(void*)pointer +
-                         (nint)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__rootGameObject)),
-                ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)?.Pointer ?? nint.Zero);
+            var pointer = Pointer;
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer,
+                (IntPtr)((byte*)pointer +
+                         (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rootGameObject)),
+                value?.Pointer ?? nint.Zero);
         }
     }
 
@@ -295,7 +295,7 @@ public class CharacterOnDrama : Il2CppSystem.Object
 
         // No arguments are passed, so the argument array is null.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hide_Public_Virtual_Final_New_Void_0,
-            obj, (void**)null, ref exception);
+            obj, null, ref exception);
 
         // Rethrows any managed exception raised by the native Hide call.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -311,7 +311,7 @@ public class CharacterOnDrama : Il2CppSystem.Object
 
         // Same call pattern as Hide, invoking the native Show method instead.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Virtual_Final_New_Void_0,
-            obj, (void**)null, ref exception);
+            obj, null, ref exception);
 
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -329,15 +329,11 @@ public class CharacterOnDrama : Il2CppSystem.Object
             // The runtime returns value-type results boxed as a native object, so the Vector3 has
             // to be unboxed from the returned pointer.
             var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_Virtual_Final_New_get_Vector3_0,
-                obj, (void**)null, ref exception);
+                obj, null, ref exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The Vector3 is copied out of the box by value, so later changes on the native side
             // do not affect the returned struct.
-            var result =
-                (*(Vector3*)(void*)IL2CPP
-                    .il2cpp_object_unbox(intPtr));
-
-            return result;
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         set
@@ -366,13 +362,9 @@ public class CharacterOnDrama : Il2CppSystem.Object
 
             // Same boxed-return pattern as Position, for the movement direction.
             var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Direction_Public_Virtual_Final_New_get_Vector3_0,
-                obj, (void**)null, ref exception);
+                obj, null, ref exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            var result =
-                (*(Vector3*)(void*)IL2CPP
-                    .il2cpp_object_unbox(intPtr));
-
-            return result;
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         set
@@ -401,13 +393,9 @@ public class CharacterOnDrama : Il2CppSystem.Object
 
             // Same boxed-return pattern as Position, for the facing direction.
             var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FaceDirection_Public_Virtual_Final_New_get_Vector3_0,
-                obj, (void**)null, ref exception);
+                obj, null, ref exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            var result =
-                (*(Vector3*)(void*)IL2CPP
-                    .il2cpp_object_unbox(intPtr));
-
-            return result;
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         set
