@@ -15,17 +15,16 @@ namespace MELRERO.Characters.Components {
             public unsafe FallDamageController(global::ST.Characters.Domain.IGroundedPredicates groundedPredicate, global::ST.Geometry.Domain.IMovingPosition nowPosition, global::MELRERO.Combat.ApplicationBusinessRules.UseCase.IHpDamagedUseCase hpDamagedUseCase) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<FallDamageController>.NativeClassPtr))
             {
                 System.IntPtr exception = default;
-                var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 // There is one slot per native parameter, in the native signature's order:
                 // grounded predicate, moving position, damage use case. Reordering these writes
                 // would silently bind the wrong object to each parameter.
                 var __args = stackalloc System.IntPtr[3];
-                __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)groundedPredicate);
-                __args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)nowPosition);
-                __args[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)hpDamagedUseCase);
+                __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(groundedPredicate);
+                __args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nowPosition);
+                __args[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hpDamagedUseCase);
                 // A native exception is not thrown here. It is written into the exception
                 // out-pointer, and the next line turns it into a managed exception.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IGroundedPredicates_IMovingPosition_IHpDamagedUseCase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, ref exception);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IGroundedPredicates_IMovingPosition_IHpDamagedUseCase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
                 // This must come right after the invoke. Without it, a failed native constructor
                 // would leave a half-built object with no error raised.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -36,8 +35,7 @@ namespace MELRERO.Characters.Components {
             public virtual unsafe void Zenject_ITickable_Tick()
             {
                 System.IntPtr exception = default;
-                var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Zenject_ITickable_Tick_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, ref exception);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Zenject_ITickable_Tick_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // Any exception raised inside the native tick surfaces here on the managed side,
                 // once per failing frame.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -52,8 +50,7 @@ namespace MELRERO.Characters.Components {
             public unsafe void Enable()
             {
                 System.IntPtr exception = default;
-                var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, ref exception);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         
@@ -65,8 +62,7 @@ namespace MELRERO.Characters.Components {
             public unsafe void Disable()
             {
                 System.IntPtr exception = default;
-                var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, ref exception);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
     

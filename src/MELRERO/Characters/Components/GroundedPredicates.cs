@@ -11,13 +11,12 @@ namespace MELRERO.Characters.Components {
             public unsafe GroundedPredicates(global::ST.Characters.FrameworksAndDrivers.PlayerMovableAdapter movableAdapter) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<GroundedPredicates>.NativeClassPtr))
             {
                 System.IntPtr exception = default;
-                var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 // There is a single slot for the only native parameter, the movable adapter.
                 var __args = stackalloc System.IntPtr[1];
-                __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)movableAdapter);
+                __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(movableAdapter);
                 // The object was already allocated by the chained this(...) call. This invoke only
                 // runs the native constructor body on it.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerMovableAdapter_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, ref exception);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerMovableAdapter_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
                 // This must follow the invoke directly, so that a failing native constructor
                 // raises an exception instead of leaving an unset adapter behind.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -28,9 +27,8 @@ namespace MELRERO.Characters.Components {
             public virtual unsafe bool IsGrounded()
             {
                 System.IntPtr exception = default;
-                var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 // There are no parameters, so a null argument array is passed.
-                var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGrounded_Public_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, ref exception);
+                var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGrounded_Public_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns its bool boxed, so it has to be unboxed to read the
                 // value. This step assumes a non-null return. Had an exception occurred, the line
