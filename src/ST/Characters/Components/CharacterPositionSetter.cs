@@ -25,10 +25,10 @@ public class CharacterPositionSetter : Il2CppSystem.Object
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transform));
-			nint num2 = *(nint*)(void*)num;
+			nint num2 = *(nint*)num;
 			// A zero slot means the native field holds no object, so null is returned instead of a
 			// wrapper around address zero.
-			if (!(num2 == 0L))
+			if (num2 != 0)
 			{
 				return new Transform(num2);
 			}

@@ -29,10 +29,10 @@ public class ColliderCharacterRegion : Il2CppSystem.Object
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__collider));
-			nint num2 = *(nint*)(void*)num;
+			nint num2 = *(nint*)num;
 			// A zero slot means no collider is assigned, so null is returned rather than a wrapper
 			// around address zero.
-			if (!(num2 == 0L))
+			if (num2 != 0)
 			{
 				return new Collider(num2);
 			}
@@ -52,9 +52,9 @@ public class ColliderCharacterRegion : Il2CppSystem.Object
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__characterBasePosition));
-			nint num2 = *(nint*)(void*)num;
+			nint num2 = *(nint*)num;
 			// Zero means no transform is assigned; null is returned in that case.
-			if (!(num2 == 0L))
+			if (num2 != 0)
 			{
 				return new Transform(num2);
 			}
@@ -82,7 +82,7 @@ public class ColliderCharacterRegion : Il2CppSystem.Object
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the Vector3 boxed, so it is unboxed and copied out by value.
-			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(num);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(num);
 		}
 	}
 
@@ -110,7 +110,7 @@ public class ColliderCharacterRegion : Il2CppSystem.Object
 		*ptr = (nint)(&position);
 		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClosestPosition_Public_Virtual_Final_New_Vector3_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(num);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(num);
 	}
 
 	static ColliderCharacterRegion()

@@ -50,7 +50,7 @@ namespace ST.Characters.FrameworksAndDrivers
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns the Vector3 boxed, so it is unboxed and copied out by value;
 			// the returned struct does not alias native memory.
-			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		

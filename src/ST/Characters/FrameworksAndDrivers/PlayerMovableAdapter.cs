@@ -111,7 +111,7 @@ public class PlayerMovableAdapter : CMF.AdvancedWalkerController
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CalculateMovementVelocity_Protected_Virtual_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The runtime returns the Vector3 boxed, so it is unboxed and copied out by value.
-		return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	public unsafe virtual void Move(Vector3 direction, float speed)
